@@ -21,5 +21,30 @@ public static class Program {
         CorelDRAW.AddinHookClass hook = Host.Wrapper.Wrap<CorelDRAW.AddinHookClass>(second);
         hook.set_Filter((VGCore.cdrAddinFilter) 3);
         System.Console.WriteLine("hook filter: " + (int) hook.get_Filter() + ", index: " + hook.get_Index());
+
+        CorelDRAW.ArrowHeadsClass arrowHeads = Host.Wrapper.Wrap<CorelDRAW.ArrowHeadsClass>(new Host.ArrowHeads(hostAddIns.Application, 3));
+        arrowHeads.Remove(1);
+        VGCore.IVGArrowHeads arrowHeadsVG = arrowHeads;
+        System.Console.WriteLine("arrowheads: " + arrowHeadsVG.Count + ", the second's index: " + arrowHeadsVG[2].Index);
+
+        CorelDRAW.BitmapClass bitmap = Host.Wrapper.Wrap<CorelDRAW.BitmapClass>(new Host.Bitmap { SizeWidth = 640, SizeHeight = 480, ExternallyLinked = true, LinkFileName = "photo.png" });
+        bitmap.Inflate(10, 20);
+        bitmap.Resample(320);
+        bitmap.ConvertTo((CorelDRAW.cdrImageType) 5);
+        bitmap.ResolveLink();
+        Host.ExportFilter saved = (Host.ExportFilter) bitmap.SaveAs("photo.tif", (CorelDRAW.cdrFilter) 2);
+        VGCore.IVGBitmap bitmapVG = bitmap;
+        System.Console.WriteLine("bitmap: " + bitmapVG.SizeWidth + "x" + bitmapVG.SizeHeight + ", mode: " + (int) bitmapVG.Mode + ", linked: " + bitmapVG.ExternallyLinked + ", saved as: " + saved.FileName);
+
+        VGCore.IVGTextureFillProperties texture = Host.Wrapper.Wrap<CorelDRAW.TextureFillPropertiesClass>(new Host.TextureFillProperties(
+            new Host.TextureFillProperty("Density", (VGCore.cdrTexturePropertyType) 1, 50), new Host.TextureFillProperty("Color", (VGCore.cdrTexturePropertyType) 2, "Blue")));
+        texture["Density"].Value = 75;
+        System.Console.WriteLine("texture: " + texture.Count + " properties, Density: " + texture[1].Value + ", Color: " + texture["Color"].Value);
+
+        CorelDRAW.TrapLayersClass trapLayers = Host.Wrapper.Wrap<CorelDRAW.TrapLayersClass>(new Host.TrapLayers(
+            new Host.TrapLayer { Color = "Cyan", Density = 0.6, Order = 1 }, new Host.TrapLayer { Color = "Black", Density = 1.6, Order = 2 }));
+        CorelDRAW.TrapLayerClass black = Host.Wrapper.Wrap<CorelDRAW.TrapLayerClass>(trapLayers.get_Item(2));
+        black.Order = 1;
+        System.Console.WriteLine("trap layers: " + trapLayers.Count + ", " + black.Color + " density: " + black.Density + ", order: " + black.Order);
     }
 }

@@ -79,4 +79,133 @@ public class WrapperTests {
         Xunit.Assert.Same(application, hook.get_Application());
         Xunit.Assert.Same(application, hook.get_Parent());
     }
+
+    [Xunit.Fact]
+    public void ArrowHeadsCountFromOneAndRemove() {
+        Host.Application application = new Host.Application();
+        Host.ArrowHeads host = new Host.ArrowHeads(application, 4);
+        CorelDRAW.ArrowHeadsClass arrowHeads = Host.Wrapper.Wrap<CorelDRAW.ArrowHeadsClass>(host);
+        VGCore.IVGArrowHeads arrowHeadsVG = arrowHeads;
+        Host.ArrowHead third = host.Items[2];
+        Xunit.Assert.Equal(4, arrowHeadsVG.Count);
+        Xunit.Assert.Same(third, arrowHeadsVG[3]);
+        arrowHeads.Remove(1);
+        arrowHeadsVG.Remove(3);
+        Xunit.Assert.Equal(2, arrowHeadsVG.Count);
+        Xunit.Assert.Equal(2, ((VGCore.IVGArrowHead) Host.Wrapper.Wrap<CorelDRAW.ArrowHeadClass>(third)).Index);
+        Xunit.Assert.Same(application, arrowHeadsVG.Application);
+        Xunit.Assert.Same(application, arrowHeadsVG.Parent);
+    }
+
+    [Xunit.Fact]
+    public void BitmapSizeAndMode() {
+        Host.Bitmap host = new Host.Bitmap { SizeWidth = 640, SizeHeight = 480, ResolutionX = 300, ResolutionY = 150 };
+        CorelDRAW.BitmapClass bitmap = Host.Wrapper.Wrap<CorelDRAW.BitmapClass>(host);
+        VGCore.IVGBitmap bitmapVG = bitmap;
+        bitmap.Inflate(10, 20);
+        bitmapVG.Inflate(1, 2);
+        Xunit.Assert.Equal(new[] { 651, 502, 300, 150 }, new[] { bitmapVG.SizeWidth, bitmapVG.SizeHeight, bitmapVG.ResolutionX, bitmapVG.ResolutionY });
+        bitmap.Resample(0, 100);
+        Xunit.Assert.Equal(new[] { 651, 100 }, new[] { host.SizeWidth, host.SizeHeight });
+        bitmapVG.Resample(320);
+        Xunit.Assert.Equal(new[] { 320, 100 }, new[] { host.SizeWidth, host.SizeHeight });
+        bitmap.ConvertTo((CorelDRAW.cdrImageType) 3);
+        Xunit.Assert.Equal((VGCore.cdrImageType) 3, bitmapVG.Mode);
+        bitmap.ConvertTo((VGCore.cdrImageType) 5);
+        Xunit.Assert.Equal((VGCore.cdrImageType) 5, bitmapVG.Mode);
+    }
+
+    [Xunit.Fact]
+    public void BitmapLinksAndEffects() {
+        Host.Bitmap host = new Host.Bitmap { ExternallyLinked = true, LinkFileName = "photo.png", Transparent = true, IsEPS = true, CropEnvelopeModified = true };
+        CorelDRAW.BitmapClass bitmap = Host.Wrapper.Wrap<CorelDRAW.BitmapClass>(host);
+        VGCore.IVGBitmap bitmapVG = bitmap;
+        Xunit.Assert.Equal("photo.png", bitmapVG.LinkFileName);
+        Xunit.Assert.Equal(new[] { true, true, false, false, true, false }, new[] { bitmapVG.ExternallyLinked, bitmapVG.Transparent, bitmapVG.Watermarked, bitmapVG.OPILinked, bitmapVG.IsEPS, bitmapVG.Embedded });
+        bitmap.UpdateLink();
+        Xunit.Assert.True(host.Received.ContainsKey("UpdateLink"));
+        bitmapVG.ResolveLink();
+        Xunit.Assert.False(bitmapVG.ExternallyLinked);
+        bitmap.ApplyBitmapEffect("Blur", "Gaussian 2");
+        Xunit.Assert.Equal(new object[] { "Blur", "Gaussian 2" }, host.Received["ApplyBitmapEffect"]);
+        bitmap.Crop();
+        bitmapVG.ResetCropEnvelope();
+        Xunit.Assert.True(bitmapVG.Cropped);
+        Xunit.Assert.False(bitmapVG.CropEnvelopeModified);
+    }
+
+    [Xunit.Fact]
+    public void SavingABitmapReturnsItsExportFilter() {
+        CorelDRAW.BitmapClass bitmap = Host.Wrapper.Wrap<CorelDRAW.BitmapClass>(new Host.Bitmap());
+        Host.ExportFilter filter = (Host.ExportFilter) bitmap.SaveAs("photo.tif", (CorelDRAW.cdrFilter) 7);
+        Xunit.Assert.Equal("photo.tif", filter.FileName);
+        Xunit.Assert.Equal((VGCore.cdrFilter) 7, filter.Filter);
+        Xunit.Assert.Equal(VGCore.cdrCompressionType.cdrCompressionNone, filter.Compression);
+        filter = (Host.ExportFilter) bitmap.SaveAs("photo.jpg", (VGCore.cdrFilter) 8, (VGCore.cdrCompressionType) 2);
+        Xunit.Assert.Equal(new object[] { "photo.jpg", (VGCore.cdrFilter) 8, (VGCore.cdrCompressionType) 2 }, new object[] { filter.FileName, filter.Filter, filter.Compression });
+    }
+
+    [Xunit.Fact]
+    public void BitmapTwinsArriveWithTheSameDefaults() {
+        Host.Bitmap host = new Host.Bitmap();
+        CorelDRAW.BitmapClass bitmap = Host.Wrapper.Wrap<CorelDRAW.BitmapClass>(host);
+        bitmap.Resample();
+        object[] resample = host.Received["Resample"];
+        ((VGCore.IVGBitmap) bitmap).Resample();
+        Xunit.Assert.Equal(new object[] { 0, 0, true }, resample);
+        Xunit.Assert.Equal(resample, host.Received["Resample"]);
+        bitmap.ConvertToBW((CorelDRAW.cdrRenderType) 1);
+        object[] blackAndWhite = host.Received["ConvertToBW"];
+        bitmap.ConvertToBW((VGCore.cdrRenderType) 1);
+        Xunit.Assert.Equal(new object[] { (VGCore.cdrRenderType) 1, 100, 128, VGCore.cdrHalftoneType.cdrHalftoneSquare, 45, 0 }, blackAndWhite);
+        Xunit.Assert.Equal(blackAndWhite, host.Received["ConvertToBW"]);
+        bitmap.ConvertToPaletted((CorelDRAW.cdrImagePaletteType) 2);
+        object[] paletted = host.Received["ConvertToPaletted"];
+        bitmap.ConvertToPaletted((VGCore.cdrImagePaletteType) 2);
+        Xunit.Assert.Equal(new object[] { (VGCore.cdrImagePaletteType) 2, VGCore.cdrDitherType.cdrDitherNone, 100, 0, 256, false, 16777215, 500, 300, 300, 100 }, new System.ArraySegment<object>(paletted, 0, 11));
+        Xunit.Assert.Equal(paletted, host.Received["ConvertToPaletted"]);
+    }
+
+    [Xunit.Fact]
+    public void TexturePropertiesByIndexOrName() {
+        Host.TextureFillProperties host = new Host.TextureFillProperties(
+            new Host.TextureFillProperty("Density", (VGCore.cdrTexturePropertyType) 1, 50), new Host.TextureFillProperty("Color", (VGCore.cdrTexturePropertyType) 2, "Blue"));
+        VGCore.IVGTextureFillProperties texture = Host.Wrapper.Wrap<CorelDRAW.TextureFillPropertiesClass>(host);
+        Xunit.Assert.Equal(2, texture.Count);
+        Xunit.Assert.Same(host.Items[1], texture["Color"]);
+        Xunit.Assert.Same(host.Items[1], texture[2]);
+        VGCore.IVGTextureFillProperty density = Host.Wrapper.Wrap<CorelDRAW.TextureFillPropertyClass>(host.Items[0]);
+        Xunit.Assert.Equal("Density", density.Name);
+        Xunit.Assert.Equal((VGCore.cdrTexturePropertyType) 1, density.Type);
+        density.Value = 75.5;
+        Xunit.Assert.Equal(75.5, density.Value);
+        Xunit.Assert.Equal(75.5, host.Items[0].Value);
+    }
+
+    [Xunit.Fact]
+    public void TrapLayersCountFromOne() {
+        Host.TrapLayers host = new Host.TrapLayers(new Host.TrapLayer { Color = "Cyan" }, new Host.TrapLayer { Type = (VGCore.PrnPlateType) 4, Color = "Black", Density = 1.6, Order = 2 });
+        CorelDRAW.TrapLayersClass trapLayers = Host.Wrapper.Wrap<CorelDRAW.TrapLayersClass>(host);
+        Xunit.Assert.Equal(2, trapLayers.Count);
+        CorelDRAW.TrapLayerClass black = Host.Wrapper.Wrap<CorelDRAW.TrapLayerClass>(trapLayers.get_Item(2));
+        Xunit.Assert.Equal((VGCore.PrnPlateType) 4, black.Type);
+        Xunit.Assert.Equal("Black", black.Color);
+        black.Density = 0.8;
+        black.TrapType = (VGCore.PrnTrapType) 1;
+        black.Order = 1;
+        Xunit.Assert.Equal(new object[] { 0.8, (VGCore.PrnTrapType) 1, 1 }, new object[] { black.Density, black.TrapType, black.Order });
+        Xunit.Assert.Equal(0.8, host.Items[1].Density);
+    }
+
+    [Xunit.Fact]
+    public void AMissingIndexOrNameReachesTheCaller() {
+        VGCore.IVGArrowHeads arrowHeads = Host.Wrapper.Wrap<CorelDRAW.ArrowHeadsClass>(new Host.ArrowHeads(new Host.Application(), 2));
+        Xunit.Assert.ThrowsAny<System.Exception>(() => arrowHeads[3]);
+        Xunit.Assert.ThrowsAny<System.Exception>(() => arrowHeads.Remove(0));
+        VGCore.IVGTextureFillProperties texture = Host.Wrapper.Wrap<CorelDRAW.TextureFillPropertiesClass>(new Host.TextureFillProperties(new Host.TextureFillProperty("Density", (VGCore.cdrTexturePropertyType) 1, 50)));
+        Xunit.Assert.ThrowsAny<System.Exception>(() => texture["Color"]);
+        Xunit.Assert.ThrowsAny<System.Exception>(() => texture[2]);
+        CorelDRAW.TrapLayersClass trapLayers = Host.Wrapper.Wrap<CorelDRAW.TrapLayersClass>(new Host.TrapLayers());
+        Xunit.Assert.ThrowsAny<System.Exception>(() => trapLayers.get_Item(1));
+    }
 }

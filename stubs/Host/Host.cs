@@ -15,6 +15,16 @@ namespace Host {
                 System.Runtime.InteropServices.Marshal.Release(unknown);
             }
         }
+
+        /// <summary>
+        /// The item at IndexOrName: its place from 1, or its name. One that is not there throws.
+        /// </summary>
+        internal static T Find<T>(System.Collections.Generic.List<T> items, object IndexOrName, System.Func<T, string> name) where T : class {
+            if (IndexOrName is string text) {
+                return items.Find(item => name(item) == text) ?? throw new System.ArgumentException("No item named " + text, nameof(IndexOrName));
+            }
+            return items[System.Convert.ToInt32(IndexOrName) - 1];
+        }
     }
 
     [System.Runtime.InteropServices.ComVisible(true)]
