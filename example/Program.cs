@@ -46,5 +46,21 @@ public static class Program {
         CorelDRAW.TrapLayerClass black = Host.Wrapper.Wrap<CorelDRAW.TrapLayerClass>(trapLayers.get_Item(2));
         black.Order = 1;
         System.Console.WriteLine("trap layers: " + trapLayers.Count + ", " + black.Color + " density: " + black.Density + ", order: " + black.Order);
+
+        CorelDRAW.TextWordsClass words = Host.Wrapper.Wrap<CorelDRAW.TextWordsClass>(new Host.Text("Draw", "with", "wrappers"));
+        System.Console.Write("words:");
+        foreach (Host.TextRange word in words) {
+            System.Console.Write(" " + word.Items[0]);
+        }
+        VGCore.IVGTextWords wordsVG = words;
+        System.Console.WriteLine(", words 2 and 3: " + string.Join(" ", ((Host.TextRange) wordsVG[2, 2]).Items));
+
+        CorelDRAW.TextFramesClass frames = Host.Wrapper.Wrap<CorelDRAW.TextFramesClass>(new Host.TextFrames("Title", "Body", "Footer"));
+        System.Console.WriteLine("frames: " + ((VGCore.IVGTextFrames) frames).Count + ", the range from 2: " + string.Join(" ", ((Host.TextRange) frames.get_Range(2)).Items));
+
+        CorelDRAW.ViewsClass views = Host.Wrapper.Wrap<CorelDRAW.ViewsClass>(new Host.Views(hostAddIns.Application, new Host.Document()));
+        views.AddActiveView("Overview");
+        views.AddActiveView("Detail");
+        System.Console.WriteLine("views: " + ((VGCore.IVGViews) views).Count + ", the second: " + ((Host.View) ((VGCore.IVGViews) views)[2]).Name);
     }
 }

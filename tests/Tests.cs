@@ -208,4 +208,104 @@ public class WrapperTests {
         CorelDRAW.TrapLayersClass trapLayers = Host.Wrapper.Wrap<CorelDRAW.TrapLayersClass>(new Host.TrapLayers());
         Xunit.Assert.ThrowsAny<System.Exception>(() => trapLayers.get_Item(1));
     }
+
+    private static string Items(object range) {
+        return string.Join(" ", ((Host.TextRange) range).Items);
+    }
+
+    [Xunit.Fact]
+    public void TextColumnsGiveRanges() {
+        VGCore.IVGTextColumns columns = Host.Wrapper.Wrap<CorelDRAW.TextColumnsClass>(new Host.Text("a", "b", "c", "d"));
+        Xunit.Assert.Equal(new object[] { 4, "b c", "a b c d", "a", "d" }, new object[] { columns.Count, Items(columns[2, 2]), Items(columns.All), Items(columns.First), Items(columns.Last) });
+    }
+
+    [Xunit.Fact]
+    public void TextLinesGiveRanges() {
+        VGCore.IVGTextLines lines = Host.Wrapper.Wrap<CorelDRAW.TextLinesClass>(new Host.Text("a", "b", "c"));
+        Xunit.Assert.Equal(new object[] { 3, "a b", "a b c", "a", "c" }, new object[] { lines.Count, Items(lines[1, 2]), Items(lines.All), Items(lines.First), Items(lines.Last) });
+    }
+
+    [Xunit.Fact]
+    public void TextParagraphsGiveRanges() {
+        VGCore.IVGTextParagraphs paragraphs = Host.Wrapper.Wrap<CorelDRAW.TextParagraphsClass>(new Host.Text("a", "b", "c"));
+        Xunit.Assert.Equal(new object[] { 3, "b c", "a b c", "a", "c" }, new object[] { paragraphs.Count, Items(paragraphs[2, 2]), Items(paragraphs.All), Items(paragraphs.First), Items(paragraphs.Last) });
+    }
+
+    [Xunit.Fact]
+    public void TextWordsGiveRanges() {
+        VGCore.IVGTextWords words = Host.Wrapper.Wrap<CorelDRAW.TextWordsClass>(new Host.Text("a", "b"));
+        Xunit.Assert.Equal(new object[] { 2, "a b", "a b", "a", "b" }, new object[] { words.Count, Items(words[1, 2]), Items(words.All), Items(words.First), Items(words.Last) });
+    }
+
+    [Xunit.Fact]
+    public void TextFramesGiveFramesAndRanges() {
+        Host.TextFrames host = new Host.TextFrames("Title", "Body", "Footer");
+        CorelDRAW.TextFramesClass frames = Host.Wrapper.Wrap<CorelDRAW.TextFramesClass>(host);
+        VGCore.IVGTextFrames framesVG = frames;
+        Xunit.Assert.Equal(3, framesVG.Count);
+        Xunit.Assert.Same(host.Items[1], framesVG.get_Item(2));
+        Xunit.Assert.Same(host.Items[0], framesVG.First);
+        Xunit.Assert.Same(host.Items[2], framesVG.Last);
+        Xunit.Assert.Equal("Body Footer", Items(frames.get_Range(2, 2)));
+        Xunit.Assert.Equal("Title Body", Items(framesVG.get_Range(1, 2)));
+        Xunit.Assert.Equal("Title Body Footer", Items(framesVG.All));
+    }
+
+    [Xunit.Fact]
+    public void ViewsAddedAndFoundByIndexOrName() {
+        Host.Application application = new Host.Application();
+        Host.Document document = new Host.Document();
+        Host.Views host = new Host.Views(application, document);
+        CorelDRAW.ViewsClass views = Host.Wrapper.Wrap<CorelDRAW.ViewsClass>(host);
+        VGCore.IVGViews viewsVG = views;
+        CorelDRAW.View overview = views.AddActiveView("Overview");
+        VGCore.IVGView detail = viewsVG.AddActiveView("Detail");
+        Xunit.Assert.Equal(new[] { "Overview", "Detail" }, host.Items.ConvertAll(view => view.Name));
+        Xunit.Assert.Equal(2, viewsVG.Count);
+        Xunit.Assert.Same(overview, viewsVG[1]);
+        Xunit.Assert.Same(detail, viewsVG["Detail"]);
+        Xunit.Assert.Same(application, viewsVG.Application);
+        Xunit.Assert.Same(document, viewsVG.Parent);
+    }
+
+    [Xunit.Fact]
+    public void ALeftOutCountGivesOneItem() {
+        VGCore.IVGTextColumns columns = Host.Wrapper.Wrap<CorelDRAW.TextColumnsClass>(new Host.Text("a", "b", "c"));
+        Xunit.Assert.Equal("b", Items(columns[2]));
+        CorelDRAW.TextFramesClass frames = Host.Wrapper.Wrap<CorelDRAW.TextFramesClass>(new Host.TextFrames("Title", "Body"));
+        Xunit.Assert.Equal("Body", Items(frames.get_Range(2)));
+        Xunit.Assert.Equal("Title", Items(((VGCore.IVGTextFrames) frames).get_Range(1)));
+    }
+
+    [Xunit.Fact]
+    public void ForeachOverEveryWrapperCollection() {
+        System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
+        foreach (VGCore.IVGArrowHead arrowHead in Host.Wrapper.Wrap<CorelDRAW.ArrowHeadsClass>(new Host.ArrowHeads(new Host.Application(), 2))) {
+            seen.Add(arrowHead.Index.ToString());
+        }
+        foreach (Host.TextRange range in Host.Wrapper.Wrap<CorelDRAW.TextColumnsClass>(new Host.Text("c"))) {
+            seen.Add(Items(range));
+        }
+        foreach (Host.TextRange range in Host.Wrapper.Wrap<CorelDRAW.TextLinesClass>(new Host.Text("l"))) {
+            seen.Add(Items(range));
+        }
+        foreach (Host.TextRange range in Host.Wrapper.Wrap<CorelDRAW.TextParagraphsClass>(new Host.Text("p"))) {
+            seen.Add(Items(range));
+        }
+        foreach (Host.TextRange range in Host.Wrapper.Wrap<CorelDRAW.TextWordsClass>(new Host.Text("w", "x"))) {
+            seen.Add(Items(range));
+        }
+        foreach (Host.TextFrame frame in Host.Wrapper.Wrap<CorelDRAW.TextFramesClass>(new Host.TextFrames("f"))) {
+            seen.Add(frame.Text);
+        }
+        foreach (VGCore.IVGTextureFillProperty property in Host.Wrapper.Wrap<CorelDRAW.TextureFillPropertiesClass>(new Host.TextureFillProperties(new Host.TextureFillProperty("Density", (VGCore.cdrTexturePropertyType) 1, 50)))) {
+            seen.Add(property.Name);
+        }
+        Host.Views views = new Host.Views(new Host.Application(), new Host.Document());
+        views.AddActiveView("Overview");
+        foreach (Host.View view in Host.Wrapper.Wrap<CorelDRAW.ViewsClass>(views)) {
+            seen.Add(view.Name);
+        }
+        Xunit.Assert.Equal(new[] { "1", "2", "c", "l", "p", "w", "x", "f", "Density", "Overview" }, seen);
+    }
 }
