@@ -43,7 +43,7 @@ namespace Host {
     /// <summary>
     /// A bitmap's size, resolution, mode, link and flags, set as it is made. The methods typed with
     /// the project's enums hand on to those typed with VGCore's, so both reach the same state, and
-    /// Received keeps the arguments of the calls that change nothing here.
+    /// Received keeps the arguments of Resample and of the calls that change nothing here.
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
     public class Bitmap : CorelDRAW.IDrawBitmap, CorelDRAW.Bitmap, VGCore.IVGBitmap {
