@@ -306,6 +306,12 @@ public class WrapperTests {
         foreach (Host.View view in Host.Wrapper.Wrap<CorelDRAW.ViewsClass>(views)) {
             seen.Add(view.Name);
         }
-        Xunit.Assert.Equal(new[] { "1", "2", "c", "l", "p", "w", "x", "f", "Density", "Overview" }, seen);
+        System.Collections.IEnumerator words = Host.Wrapper.Wrap<CorelDRAW.TextWordsClass>(new Host.Text("y", "z")).GetEnumerator();
+        words.MoveNext();
+        words.MoveNext();
+        words.Reset();
+        words.MoveNext();
+        seen.Add(Items(words.Current));
+        Xunit.Assert.Equal(new[] { "1", "2", "c", "l", "p", "w", "x", "f", "Density", "Overview", "y" }, seen);
     }
 }

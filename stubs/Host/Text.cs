@@ -25,9 +25,11 @@ namespace Host {
         public VGCore.IVGTextRange Last => this[Items.Count, 1];
 
         public System.Collections.IEnumerator GetEnumerator() {
+            System.Collections.Generic.List<VGCore.IVGTextRange> ranges = new System.Collections.Generic.List<VGCore.IVGTextRange>();
             for (int i = 1; i <= Items.Count; i++) {
-                yield return this[i, 1];
+                ranges.Add(this[i, 1]);
             }
+            return ranges.GetEnumerator();
         }
     }
 
