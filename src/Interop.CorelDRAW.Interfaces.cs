@@ -61,26 +61,26 @@ namespace CorelDRAW {
         void ConvertToPaletted(
             [System.Runtime.InteropServices.InAttribute()] CorelDRAW.cdrImagePaletteType PaletteType, 
             [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(CorelDRAW.cdrDitherType.cdrDitherNone)] CorelDRAW.cdrDitherType DitherType, 
-            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(((int) (100)))] int DitherIntensity, 
-            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(((int) (0)))] int Smoothing, 
-            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(((int) (256)))] int NumColors, 
+            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(100)] int DitherIntensity, 
+            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(0)] int Smoothing, 
+            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(256)] int NumColors, 
             [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(false)] bool ColorSensitive, 
-            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(((int) (16777215)))] int TargetColor, 
-            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(((int) (500)))] int Importance, 
-            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(((int) (300)))] int Lightness, 
-            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(((int) (300)))] int ToleranceA, 
-            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(((int) (100)))] int ToleranceB, 
+            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(16777215)] int TargetColor, 
+            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(500)] int Importance, 
+            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(300)] int Lightness, 
+            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(300)] int ToleranceA, 
+            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(100)] int ToleranceB, 
             [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object Palette);
         [System.Runtime.InteropServices.DispIdAttribute(1610743829)]
         void ConvertToPaletted2([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] CorelDRAW.StructPaletteOptions Options = null);
         [System.Runtime.InteropServices.DispIdAttribute(1610743830)]
         void ConvertToBW(
             [System.Runtime.InteropServices.InAttribute()] CorelDRAW.cdrRenderType RenderType, 
-            [System.Runtime.InteropServices.InAttribute()] int Intensity = ((int) (100)), 
-            [System.Runtime.InteropServices.InAttribute()] int Threshold = ((int) (128)), 
+            [System.Runtime.InteropServices.InAttribute()] int Intensity = 100, 
+            [System.Runtime.InteropServices.InAttribute()] int Threshold = 128, 
             [System.Runtime.InteropServices.InAttribute()] CorelDRAW.cdrHalftoneType Halftone = CorelDRAW.cdrHalftoneType.cdrHalftoneSquare, 
-            [System.Runtime.InteropServices.InAttribute()] int HalftoneAngle = ((int) (45)), 
-            [System.Runtime.InteropServices.InAttribute()] int HalftoneSize = ((int) (0)));
+            [System.Runtime.InteropServices.InAttribute()] int HalftoneAngle = 45, 
+            [System.Runtime.InteropServices.InAttribute()] int HalftoneSize = 0);
         [System.Runtime.InteropServices.DispIdAttribute(1610743831)]
         void ResetCropEnvelope();
     }
