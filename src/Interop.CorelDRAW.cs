@@ -4,14 +4,14 @@ namespace CorelDRAW {
     /// <summary>
     /// Runtime-callable wrapper for an add-in registry coclass. ComImport means the runtime creates
     /// and forwards to the COM object. Every extern member has no managed body, so behaviour lives
-    /// entirely on the COM side. TypeLibType 2 is FCanCreate, so `new` on this class is allowed.
-    /// ClassInterface 0 is ClassInterfaceType.None, so no class interface is generated and callers
+    /// entirely on the COM side. FCanCreate allows `new` on this class.
+    /// ClassInterfaceType.None means that no class interface is generated and callers
     /// must go through the listed interfaces.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("0EAE0085-8583-4382-B9A1-4BDF347594AC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16) 2)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((System.Int16) 0)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AddInsClass : VGCore.IVGAddins, CorelDRAW.AddIns, VGCore.IVGAddinHookEvents {
         /// <summary>
         /// SpecialName marks this as a property getter in metadata. The DispId has to match the
@@ -52,13 +52,13 @@ namespace CorelDRAW {
             [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ExecuteCommandPrompt);
         
         /// <summary>
-        /// TypeLibFunc 65 is FRestricted plus FHidden, which hides this member from scripting and
+        /// FRestricted plus FHidden hides this member from scripting and
         /// browsing tools. The parameter has the same type that Attach returns, so hooks obtained
         /// from Attach can be handed back here.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 5)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16) (65)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void Detach([
             System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] VGCore.IVGAddinHook pAddinHook);
         
@@ -68,7 +68,7 @@ namespace CorelDRAW {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 6)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16) (65)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void DetachAll();
         
         /// <summary>
@@ -93,8 +93,8 @@ namespace CorelDRAW {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("0EAE0084-8583-4382-B9A1-4BDF347594AC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16) 2)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((System.Int16) 0)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("VGCore.DIVGAddinHookEvents, Interop.VGCore, Version=12.0.0.0, Culture=neutral, PublicKeyTo" +
         "ken=65bea645b4833193\0\0")]
     public class AddinHookClass : VGCore. IVGAddinHook, CorelDRAW.AddinHook, CorelDRAW.DIVGAddinHookEvents_Event {
@@ -125,7 +125,7 @@ namespace CorelDRAW {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 3)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16) (65)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_Filter([System.Runtime.InteropServices.InAttribute()] VGCore.cdrAddinFilter pReturn);
         
@@ -142,7 +142,7 @@ namespace CorelDRAW {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16) (65)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_Index([System.Runtime.InteropServices.InAttribute()] int pReturn);
     }
@@ -153,9 +153,9 @@ namespace CorelDRAW {
     /// through different interfaces.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16) 2)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("0EAE0087-8583-4382-B9A1-4BDF347594AC")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((System.Int16) 0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AppStatusClass : CorelDRAW.IDrawAppStatus, CorelDRAW.AppStatus, VGCore.IVGAppStatus {
         /// <summary>
         /// 1610743808 is 0x60020000. The ids of the following members count up from it, so their
@@ -229,8 +229,8 @@ namespace CorelDRAW {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("0EAE0003-8583-4382-B9A1-4BDF347594AC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16) 2)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((System.Int16) 0)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ArrowHeadClass : CorelDRAW.IDrawArrowHead, CorelDRAW.ArrowHead, VGCore.IVGArrowHead {
         extern int VGCore.IVGArrowHead.Index {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -244,8 +244,8 @@ namespace CorelDRAW {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("0EAE0004-8583-4382-B9A1-4BDF347594AC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16) 2)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((System.Int16) 0)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ArrowHeadsClass : CorelDRAW.IDrawArrowHeads, CorelDRAW. ArrowHeads, VGCore.IVGArrowHeads, System.Collections.IEnumerable {
         /// <summary>
         /// DispId -4 is DISPID_NEWENUM. The custom marshaler turns the COM IEnumVARIANT into a .NET
@@ -315,8 +315,8 @@ namespace CorelDRAW {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("0EAE0005-8583-4382-B9A1-4BDF347594AC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16) 2)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((System.Int16) 0)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class BitmapClass : CorelDRAW.IDrawBitmap, CorelDRAW.Bitmap, VGCore.IVGBitmap {
         /// <summary>
         /// The link members go together with the read-only ExternallyLinked and LinkFileName

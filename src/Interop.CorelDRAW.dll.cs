@@ -1,12 +1,12 @@
 namespace CorelDRAW
 {
     /// <summary>
-    /// TypeLibType 2 is the FCanCreate flag. ComImport means every member body comes from the COM
+    /// TypeLibType carries the FCanCreate flag. ComImport means every member body comes from the COM
     /// object behind this class, so no member here may gain a managed body.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("0EAE006E-8583-4382-B9A1-4BDF347594AC")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     public class TextColumnsClass : CorelDRAW.IDrawTextColumns, CorelDRAW.TextColumns, VGCore.IVGTextColumns, System.Collections.IEnumerable
     {
@@ -68,9 +68,9 @@ namespace CorelDRAW
     /// TextFramesClass follows the same layout as TextColumnsClass. Unlike the other text
     /// collections, it also exposes individual frames through get_Item.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("0EAE0070-8583-4382-B9A1-4BDF347594AC")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     public class TextFramesClass : CorelDRAW.IDrawTextFrames, CorelDRAW.TextFrames, VGCore.IVGTextFrames, System.Collections.IEnumerable
     {
@@ -128,9 +128,9 @@ namespace CorelDRAW
     /// TextLinesClass uses the same enumeration and range rules as the other text collections. The
     /// indexer's Count defaults to 1 line.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("0EAE0071-8583-4382-B9A1-4BDF347594AC")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     public class TextLinesClass : CorelDRAW.IDrawTextLines, CorelDRAW.TextLines, VGCore.IVGTextLines, System.Collections.IEnumerable
     {
@@ -183,9 +183,9 @@ namespace CorelDRAW
     /// TextParagraphsClass uses the same enumeration and range rules as the other text collections.
     /// The indexer's Count defaults to 1 paragraph.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("0EAE0072-8583-4382-B9A1-4BDF347594AC")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     public class TextParagraphsClass : CorelDRAW.IDrawTextParagraphs, CorelDRAW.TextParagraphs, VGCore.IVGTextParagraphs, System.Collections.IEnumerable
     {
@@ -239,9 +239,9 @@ namespace CorelDRAW
     /// object without naming a member read or write Value.
     /// </summary>
     [System.Reflection.DefaultMember("Value")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("0EAE0076-8583-4382-B9A1-4BDF347594AC")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     public class TextureFillPropertyClass : CorelDRAW.IDrawTextureFillProperty, CorelDRAW.TextureFillProperty, VGCore.IVGTextureFillProperty
     {
@@ -281,9 +281,9 @@ namespace CorelDRAW
     /// TextureFillPropertiesClass is a collection of texture fill properties, with enumeration
     /// marshaled as in the text collections.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("0EAE0075-8583-4382-B9A1-4BDF347594AC")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     public class TextureFillPropertiesClass : CorelDRAW.IDrawTextureFillProperties, CorelDRAW.TextureFillProperties, VGCore.IVGTextureFillProperties, System.Collections.IEnumerable
     {
@@ -319,9 +319,9 @@ namespace CorelDRAW
     /// TextWordsClass uses the same enumeration and range rules as the other text collections. The
     /// indexer's Count defaults to 1 word.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("0EAE0077-8583-4382-B9A1-4BDF347594AC")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     public class TextWordsClass : CorelDRAW.IDrawTextWords, CorelDRAW.TextWords, VGCore.IVGTextWords, System.Collections.IEnumerable
     {
@@ -374,9 +374,9 @@ namespace CorelDRAW
     /// TrapLayersClass implements only the VGCore print interface and CorelDRAW.TrapLayers. It
     /// declares no enumerator, so it supports only indexed access through get_Item and Count.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("A25250B5-50C1-11D3-8EA3-0090271BECDD")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     public class TrapLayersClass : VGCore.IPrnVBATrapLayers, CorelDRAW.TrapLayers
     {
@@ -396,9 +396,9 @@ namespace CorelDRAW
     /// Each trap layer member carries a fixed DispId from 1 to 5. These must stay aligned with
     /// IPrnVBATrapLayer for dispatch calls to reach the right property.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("A25250B6-50C1-11D3-8EA3-0090271BECDD")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     public class TrapLayerClass : VGCore.IPrnVBATrapLayer, CorelDRAW.TrapLayer
     {
@@ -459,9 +459,9 @@ namespace CorelDRAW
     /// ViewsClass exposes document views. Alongside enumeration, it offers AddActiveView both
     /// publicly and through the VGCore interface.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.Guid("0EAE007B-8583-4382-B9A1-4BDF347594AC")]
-    [System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImport()]
     public class ViewsClass : CorelDRAW.IDrawViews, CorelDRAW.Views, VGCore.IVGViews, System.Collections.IEnumerable
     {

@@ -20,11 +20,11 @@ namespace VGCore {
             System.Runtime.InteropServices.InAttribute()] VGCore.cdrAddinFilter Filter, 
             [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ExecuteCommandPrompt);
         [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 5)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16) (65)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void Detach([
             System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] VGCore.IVGAddinHook pAddinHook);
         [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 6)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16) (65)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void DetachAll();
     }
 
@@ -48,12 +48,12 @@ namespace VGCore {
         [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 3)]
         VGCore.cdrAddinFilter get_Filter();
         [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 3)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16) (65)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void set_Filter([System.Runtime.InteropServices.InAttribute()] VGCore.cdrAddinFilter pReturn);
         [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 4)]
         int get_Index();
         [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16) (65)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void set_Index([System.Runtime.InteropServices.InAttribute()] int pReturn);
     }
 
