@@ -19,13 +19,13 @@ namespace CorelDRAW {
         /// name.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 1)]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern VGCore.IVGApplication get_Application();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 2)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern VGCore.IVGApplication get_Parent();
@@ -35,7 +35,7 @@ namespace CorelDRAW {
         /// result unless they cast it.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 3)]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern object get_Collection();
@@ -45,7 +45,7 @@ namespace CorelDRAW {
         /// ExecuteCommandPrompt is optional and may be omitted.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 4)]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern VGCore.IVGAddinHook Attach([
             System.Runtime.InteropServices.InAttribute()] VGCore.cdrAddinFilter Filter, 
@@ -57,7 +57,7 @@ namespace CorelDRAW {
         /// from Attach can be handed back here.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 5)]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void Detach([
             System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] VGCore.IVGAddinHook pAddinHook);
@@ -67,7 +67,7 @@ namespace CorelDRAW {
         /// hook reference.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 6)]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void DetachAll();
         
@@ -99,13 +99,13 @@ namespace CorelDRAW {
         "ken=65bea645b4833193\0\0")]
     public class AddinHookClass : VGCore. IVGAddinHook, CorelDRAW.AddinHook, CorelDRAW.DIVGAddinHookEvents_Event {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 1)]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern VGCore.IVGApplication get_Application();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 2)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern VGCore.IVGApplication get_Parent();
@@ -115,7 +115,7 @@ namespace CorelDRAW {
         /// dispatch member. Giving them different ids splits the property.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 3)]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern VGCore.cdrAddinFilter get_Filter();
         
@@ -124,7 +124,7 @@ namespace CorelDRAW {
         /// but normally not assign it.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 3)]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_Filter([System.Runtime.InteropServices.InAttribute()] VGCore.cdrAddinFilter pReturn);
@@ -133,7 +133,7 @@ namespace CorelDRAW {
         /// Index uses the same shared-id pattern as Filter: get and put both use DispId 4.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 4)]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern int get_Index();
         
@@ -141,7 +141,7 @@ namespace CorelDRAW {
         /// Restricted and hidden like set_Filter.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 4)]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void set_Index([System.Runtime.InteropServices.InAttribute()] int pReturn);

@@ -5,25 +5,25 @@ namespace VGCore {
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("BB84ED44-FAA9-43FD-9ACB-915B67752A85")]
     public interface IVGAddins {
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 1)]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         VGCore.IVGApplication get_Application();
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 2)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         VGCore.IVGApplication get_Parent();
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 3)]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         object get_Collection();
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 4)]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         VGCore.IVGAddinHook Attach([
             System.Runtime.InteropServices.InAttribute()] VGCore.cdrAddinFilter Filter, 
             [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ExecuteCommandPrompt);
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 5)]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void Detach([
             System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] VGCore.IVGAddinHook pAddinHook);
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 6)]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void DetachAll();
     }
@@ -39,20 +39,20 @@ namespace VGCore {
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.GuidAttribute("78633C8A-01BB-4781-83A3-1AFC6F5712E6")]
     public interface IVGAddinHook {
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 1)]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         VGCore.IVGApplication get_Application();
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 2)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         VGCore.IVGApplication get_Parent();
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 3)]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         VGCore.cdrAddinFilter get_Filter();
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 3)]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void set_Filter([System.Runtime.InteropServices.InAttribute()] VGCore.cdrAddinFilter pReturn);
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 4)]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         int get_Index();
-        [System.Runtime.InteropServices.DispIdAttribute((System.Int32) 4)]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void set_Index([System.Runtime.InteropServices.InAttribute()] int pReturn);
     }
