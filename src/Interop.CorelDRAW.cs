@@ -47,8 +47,8 @@ namespace CorelDRAW {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern VGCore.IVGAddinHook Attach([
-            System.Runtime.InteropServices.InAttribute()] VGCore.cdrAddinFilter Filter, 
+        public virtual extern VGCore.IVGAddinHook Attach(
+            [System.Runtime.InteropServices.InAttribute()] VGCore.cdrAddinFilter Filter, 
             [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ExecuteCommandPrompt);
         
         /// <summary>
@@ -59,8 +59,8 @@ namespace CorelDRAW {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
-        public virtual extern void Detach([
-            System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] VGCore.IVGAddinHook pAddinHook);
+        public virtual extern void Detach(
+            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] VGCore.IVGAddinHook pAddinHook);
         
         /// <summary>
         /// Also restricted and hidden. It takes no arguments, so unlike Detach it does not need a
@@ -97,7 +97,7 @@ namespace CorelDRAW {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("VGCore.DIVGAddinHookEvents, Interop.VGCore, Version=12.0.0.0, Culture=neutral, PublicKeyTo" +
         "ken=65bea645b4833193\0\0")]
-    public class AddinHookClass : VGCore. IVGAddinHook, CorelDRAW.AddinHook, CorelDRAW.DIVGAddinHookEvents_Event {
+    public class AddinHookClass : VGCore.IVGAddinHook, CorelDRAW.AddinHook, CorelDRAW.DIVGAddinHookEvents_Event {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -246,7 +246,7 @@ namespace CorelDRAW {
     [System.Runtime.InteropServices.GuidAttribute("0EAE0004-8583-4382-B9A1-4BDF347594AC")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class ArrowHeadsClass : CorelDRAW.IDrawArrowHeads, CorelDRAW. ArrowHeads, VGCore.IVGArrowHeads, System.Collections.IEnumerable {
+    public class ArrowHeadsClass : CorelDRAW.IDrawArrowHeads, CorelDRAW.ArrowHeads, VGCore.IVGArrowHeads, System.Collections.IEnumerable {
         /// <summary>
         /// DispId -4 is DISPID_NEWENUM. The custom marshaler turns the COM IEnumVARIANT into a .NET
         /// IEnumerator. Without that attribute pair, foreach over this collection fails. The

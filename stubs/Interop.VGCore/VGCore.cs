@@ -16,13 +16,13 @@ namespace VGCore {
         object get_Collection();
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        VGCore.IVGAddinHook Attach([
-            System.Runtime.InteropServices.InAttribute()] VGCore.cdrAddinFilter Filter, 
+        VGCore.IVGAddinHook Attach(
+            [System.Runtime.InteropServices.InAttribute()] VGCore.cdrAddinFilter Filter, 
             [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ExecuteCommandPrompt);
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
-        void Detach([
-            System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] VGCore.IVGAddinHook pAddinHook);
+        void Detach(
+            [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] VGCore.IVGAddinHook pAddinHook);
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void DetachAll();
